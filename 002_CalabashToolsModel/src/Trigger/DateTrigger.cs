@@ -50,7 +50,7 @@ namespace Calabash.Tools.Model.Trigger
 
         private void StartTiming()
         {
-            DateTime Last = DateTimeZeroPointSeekSecond();
+            DateTime Last = DateTime.Now;
             DateTime LastDay = DateTimeZeroPointSeekSecond();
             BackgroundWorker bw = new BackgroundWorker();
             bw.DoWork += new DoWorkEventHandler(
@@ -87,7 +87,7 @@ namespace Calabash.Tools.Model.Trigger
                             // boundary instead of on every tick.
                             if (sum != 0)
                             {
-                                Last = DateTimeZeroPointSeekSecond();
+                                Last = DateTime.Now;
                                 LastDay = DateTimeZeroPointSeekSecond();
                             }
                             System.Threading.Thread.Sleep(Interval);
@@ -100,8 +100,7 @@ namespace Calabash.Tools.Model.Trigger
         private bool IsTriggerNewDate(DateTime Last)
         {
             DateTime now = DateTimeZeroPointSeekSecond();
-            // Only the day of month is compared.
-            if (Last.Day != now.Day)
+            if (Last.Date != now.Date)
             {//切换到新的一天了
                 if (DateChanged != null)
                 {
