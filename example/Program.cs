@@ -54,7 +54,6 @@ namespace CalabashExample
             trigger.WeekChanged += Print("WeekChanged");
             trigger.MonthChanged += Print("MonthChanged");
             trigger.YearChanged += Print("YearChanged");
-            trigger.IsFirstEnter = true;
             Thread.Sleep(3000);
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
+using System.Threading.Tasks;
 using Calabash.Tools.Model.Trigger;
 using CalabashTools;
 using Xunit;
@@ -47,6 +48,20 @@ namespace CalabashTests
             int shiftToYesterday = (int)(DateTime.Now - today).TotalSeconds + 3600;
             DateTime[] shifted = Run(DateTime.Now, shiftToYesterday, 5).Days;
             Assert.Equal(today.AddDays(-1), Assert.Single(shifted).Date);
+        }
+
+        [Fact]
+        public async Task DateChangedReachesHandlersSetUpAfterCreation()
+        {
+            SynchronizationContext.SetSynchronizationContext(null);
+            DateTrigger trigger = new DateTrigger();
+            await Task.Delay(500);
+            trigger.LastSignInDateTime = DateTime.Today.AddDays(-1);
+            ConcurrentQueue<DateTime> days = new ConcurrentQueue<DateTime>();
+            trigger.DateChanged += (sender, args) => days.Enqueue(args.Date);
+
+            Assert.True(SpinWait.SpinUntil(() => !days.IsEmpty, TimeSpan.FromSeconds(10)));
+            Assert.Equal(DateTime.Today, Assert.Single(days).Date);
         }
 
         [Fact]

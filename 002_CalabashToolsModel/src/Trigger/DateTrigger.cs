@@ -43,9 +43,17 @@ namespace Calabash.Tools.Model.Trigger
         {
             _secondStampNow = DateTimeBLL.CurrentSecondStamp();
             Interval = 1000;
-            // Polling starts inside the constructor, so the worker can run before the caller sets
-            // any property.
+            // Polling starts inside the constructor; the first check waits one Interval, so the
+            // caller can set the properties and subscribe first.
             StartTiming();
+        }
+
+        /// <summary>
+        /// Ends the polling: the worker leaves its loop at its next check of the stop flag.
+        /// </summary>
+        public void Stop()
+        {
+            _stop = true;
         }
 
         private void StartTiming()
@@ -56,6 +64,7 @@ namespace Calabash.Tools.Model.Trigger
             bw.DoWork += new DoWorkEventHandler(
                     delegate(object sender, DoWorkEventArgs e)
                     {
+                        System.Threading.Thread.Sleep(Interval);
                         do
                         {
                             if (IsFirstEnter)
