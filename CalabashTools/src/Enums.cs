@@ -1,5 +1,3 @@
-using System.Web;
-
 namespace CalabashTools {
     /// <summary>
     /// Values are explicit and non-contiguous, so an id's integer never depends on declaration

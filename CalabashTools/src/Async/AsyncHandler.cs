@@ -1,5 +1,3 @@
-using CalabashTools;
-
 namespace CalabashTools.Async
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using CalabashTools;
 using Calabash.Tools.Model.Event;
-using Calabash.Tools.Model.Trigger;
 
 namespace Calabash.Tools.Model.Trigger
 {
@@ -113,7 +112,7 @@ namespace Calabash.Tools.Model.Trigger
             {//切换到新的一天了
                 if (DateChanged != null)
                 {
-                    DateChanged(this, new DateEventArgs { Date = (DateTimeZeroPointSeekSecond()) });
+                    DateChanged(this, new DateEventArgs { Date = DateTimeZeroPointSeekSecond() });
                 }
                 return true;
             }
@@ -127,7 +126,7 @@ namespace Calabash.Tools.Model.Trigger
             {//切换到新的一周了
                 if (WeekChanged != null)
                 {
-                    WeekChanged(this, new DateEventArgs { Date = (DateTime.Now) });
+                    WeekChanged(this, new DateEventArgs { Date = DateTime.Now });
                 }
                 return true;
             }
@@ -141,7 +140,7 @@ namespace Calabash.Tools.Model.Trigger
             {//切换到新的一个月了
                 if (MonthChanged != null)
                 {
-                    MonthChanged(this, new DateEventArgs { Date = (DateTime.Now) });
+                    MonthChanged(this, new DateEventArgs { Date = DateTime.Now });
                 }
                 return true;
             }
@@ -155,7 +154,7 @@ namespace Calabash.Tools.Model.Trigger
             {//切换到新的一年了
                 if (YearChanged != null)
                 {
-                    YearChanged(this, new DateEventArgs { Date = (DateTime.Now) });
+                    YearChanged(this, new DateEventArgs { Date = DateTime.Now });
                 }
                 return true;
             }
